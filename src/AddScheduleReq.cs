@@ -1,0 +1,41 @@
+namespace ZENTERIX
+{
+	using System.Text;
+	using Wup.Jce;
+	public sealed class AddScheduleReq : Wup.Jce.JceStruct
+	{
+		
+		/// <summary>
+		/// The tags are tId 0 and tInfo 1, where tInfo carries the schedule detail. Both reads are
+		/// optional.
+		/// </summary>
+		public AddScheduleReq()
+		{
+		}
+		/// <summary>
+		///用户ID
+		/// </summary>
+		public ZENTERIX.UserId tId { get; set; }
+
+		/// <summary>
+		///赛程详情
+		/// </summary>
+		public ZENTERIX.ScheduleDetailInfo tInfo { get; set; }
+
+		public override void WriteTo(Wup.Jce.JceOutputStream _os) {
+			_os.Write(this.tId, 0);
+			_os.Write(this.tInfo, 1);
+		}
+		
+		public override void ReadFrom(Wup.Jce.JceInputStream _is) {
+			this.tId = (ZENTERIX.UserId) _is.Read(this.tId, 0, false);
+			this.tInfo = (ZENTERIX.ScheduleDetailInfo) _is.Read(this.tInfo, 1, false);
+		}
+		
+		public override void Display(StringBuilder _os, int _level) {
+			JceDisplayer _ds = new JceDisplayer(_os, _level);
+			_ds.Display(this.tId, "tId");
+			_ds.Display(this.tInfo, "tInfo");
+		}
+	}
+} // ZENTERIX

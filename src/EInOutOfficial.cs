@@ -1,0 +1,11 @@
+namespace ZENTERIX
+{
+    /// <summary>
+    /// IN is 0 and OUT is 1; the order fixes the codes.
+    /// </summary>
+    public enum EInOutOfficial
+    {
+        IOF_IN,
+        IOF_OUT
+    }
+}

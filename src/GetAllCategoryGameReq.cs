@@ -1,0 +1,62 @@
+using System.Text;
+using Wup.Jce;
+
+namespace ZENTERIX
+{
+  /// <summary>
+  /// Request for all game categories. sMd5 is the second field, tag 1, and defaults to empty.
+  /// </summary>
+  public sealed class GetAllCategoryGameReq : JceStruct
+  {
+    #region Read/Write
+
+    public override void WriteTo(JceOutputStream _os)
+    {
+      _os.Write(tId, 0);
+      _os.Write(sMd5, 1, false);
+    }
+
+    public override void ReadFrom(JceInputStream _is)
+    {
+      // If tag 1 is absent, sMd5 keeps its current value.
+      tId = (UserId)_is.Read<UserId>(tId, 0, false);
+      sMd5 = _is.Read(sMd5, 1, false);
+    }
+
+    public override void Display(StringBuilder _os, int _level)
+    {
+      new JceDisplayer(_os, _level).Display(tId, "tId").Display(sMd5, "sMd5");
+    }
+
+    #endregion
+
+    #region Constructors
+
+    public GetAllCategoryGameReq() { }
+
+    private string _sMd5 = string.Empty;
+    #endregion
+
+    #region Fields
+
+    public UserId tId
+    {
+      get;
+      set;
+    }
+
+    public string sMd5
+    {
+      get
+      {
+        return _sMd5;
+      }
+      set
+      {
+        _sMd5 = value;
+      }
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,35 @@
+using System.Text;
+using Wup.Jce;
+
+namespace ZENTERIX
+{
+    /// <summary>
+    /// Request for media authorisation; only the user identity is sent.
+    /// </summary>
+    public sealed class GetMediaAuthInfoReq : JceStruct
+    {
+        public UserId tId { get; set; }
+
+        public GetMediaAuthInfoReq()
+        {
+        }
+
+        public override void WriteTo(JceOutputStream _os)
+        {
+            _os.Write(tId, 0);
+
+        }
+
+        public override void ReadFrom(JceInputStream _is)
+        {
+            tId = (UserId)_is.Read(tId, 0, false);
+
+        }
+
+        public override void Display(StringBuilder _os, int _level)
+        {
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(tId, "tId");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+    using ZENTERIX;
+    using UnityEngine;
+    using UnityEngine.SceneManagement;
+    using UnityEngine.UI;
+    using UnityEngine.Video;
+
+    /// <summary>
+    /// Placeholder singleton; Init and OnDestroy do nothing yet.
+    /// </summary>
+    public class LiveRoomManager : HYVRMonoSingleton<LiveRoomManager>
+    {
+        public void Init()
+        {
+        }
+
+        private void OnDestroy()
+        {
+        }
+    }

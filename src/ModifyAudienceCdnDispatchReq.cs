@@ -1,0 +1,51 @@
+using System.Text;
+using Wup.Jce;
+
+namespace ZENTERIX {
+  /// <summary>
+  /// Request to change an audience CDN dispatch for a user. It has the same layout as the other CDN
+  /// requests, with iAppid defaulting to 66.
+  /// </summary>
+  public sealed class ModifyAudienceCdnDispatchReq : JceStruct {
+    public ModifyAudienceCdnDispatchReq() {
+    }
+
+    UserId _tUserId = null;
+    public UserId tUserId {
+      get { return _tUserId; }
+      set { _tUserId = value; }
+    }
+    AudienceCdnDispatch _tInfo = null;
+    public AudienceCdnDispatch tInfo {
+      get { return _tInfo; }
+      set { _tInfo = value; }
+    }
+    /// <summary>
+    /// This default applies when tag 2 is missing on read or the value is never assigned before
+    /// writing.
+    /// </summary>
+    int _iAppid = 66;
+    public int iAppid {
+      get { return _iAppid; }
+      set { _iAppid = value; }
+    }
+
+    public override void WriteTo(JceOutputStream _os) {
+      _os.Write(this.tUserId, 0);
+      _os.Write(this.tInfo, 1);
+      _os.Write(this.iAppid, 2);
+    }
+
+    public override void ReadFrom(JceInputStream _is) {
+      this.tUserId = (UserId)_is.Read(this.tUserId, 0, false);
+      this.tInfo = (AudienceCdnDispatch)_is.Read(this.tInfo, 1, false);
+      this.iAppid = _is.Read(this.iAppid, 2, false);
+    }
+    public override void Display(StringBuilder _os, int _level) {
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.tUserId, "tUserId");
+      _ds.Display(this.tInfo, "tInfo");
+      _ds.Display(this.iAppid, "iAppid");
+    }
+  }
+}

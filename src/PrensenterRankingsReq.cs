@@ -1,0 +1,103 @@
+using Wup.Jce;
+using System.Text;
+
+namespace ZENTERIX
+{
+    /// <summary>
+    /// 主播贡献榜 请求消息（PK）
+    /// </summary>
+    /// <see cref="ZENTERIX.PrensenterRankingsReq" />
+    public sealed class PrensenterRankingsReq : JceStruct
+    {
+        public PrensenterRankingsReq()
+        {
+        }
+
+        /// <summary>
+        /// 用户 ID
+        /// </summary>
+        /// <value>UserId</value>
+        /// <see cref="ZENTERIX.PrensenterRankingsReq.tUserId" />
+        public UserId tUserId { get; set; }
+        private long _lPresenterId = 0L;
+
+        /// <summary>
+        /// 主播 UID
+        /// </summary>
+        /// <value>long</value>
+        /// <see cref="ZENTERIX.PrensenterRankingsReq.lPresenterId" />
+        public long lPresenterId
+        {
+            get
+            {
+                return this._lPresenterId;
+            }
+
+            set
+            {
+                this._lPresenterId = value;
+            }
+        }
+        private int _iWeekStarType = 0;
+
+        /// <summary>
+        /// 0： 周贡献榜，1：月贡献榜
+        /// </summary>
+        /// <value>int</value>
+        /// <see cref="ZENTERIX.PrensenterRankingsReq.iWeekStarType" />
+        public int iWeekStarType
+        {
+            get
+            {
+                return this._iWeekStarType;
+            }
+
+            set
+            {
+                this._iWeekStarType = value;
+            }
+        }
+        private int _iGameID = 0;
+
+        /// <summary>
+        /// 游戏ID
+        /// </summary>
+        /// <value>int</value>
+        /// <see cref="ZENTERIX.PrensenterRankingsReq.iGameID" />
+        public int iGameID
+        {
+            get
+            {
+                return this._iGameID;
+            }
+
+            set
+            {
+                this._iGameID = value;
+            }
+        }
+
+        public override void WriteTo(JceOutputStream _os)
+        {
+            _os.Write(tUserId, 0);
+            _os.Write(lPresenterId, 1);
+            _os.Write(iWeekStarType, 2);
+            _os.Write(iGameID, 3);
+        }
+        public override void ReadFrom(JceInputStream _is)
+        {
+            this.tUserId = (UserId)_is.Read(this.tUserId, 0, false);
+            this.lPresenterId = _is.Read(this.lPresenterId, 1, false);
+            this.iWeekStarType = _is.Read(this.iWeekStarType, 2, false);
+            this.iGameID = _is.Read(this.iGameID, 3, false);
+        }
+        public override void Display(StringBuilder _os, int _level)
+        {
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.tUserId, "tUserId");
+            _ds.Display(this.lPresenterId, "lPresenterId");
+            _ds.Display(this.iWeekStarType, "iWeekStarType");
+            _ds.Display(this.iGameID, "iGameID");
+        }
+    }
+}

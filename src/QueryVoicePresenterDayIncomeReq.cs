@@ -1,0 +1,84 @@
+namespace ZENTERIX
+{
+    using System.Text;
+    using Wup.Jce;
+
+    /// <summary>
+    /// Single-query form of the day income request. It has the same five long fields under the same
+    /// tags as the batch request.
+    /// </summary>
+    public sealed class QueryVoicePresenterDayIncomeReq : JceStruct
+    {
+        private long _lGuestUid;
+        private long _lRoomOwnerUid;
+        private long _lBeginTime;
+        private long _lEndTime;
+        private long _lRoomId;
+
+        public QueryVoicePresenterDayIncomeReq()
+        {
+        }
+
+        public long lGuestUid
+        {
+            get { return _lGuestUid;}
+            set { _lGuestUid = value;}
+        }
+
+        public long lRoomOwnerUid
+        {
+            get { return _lRoomOwnerUid;}
+            set { _lRoomOwnerUid = value;}
+        }
+
+        public long lBeginTime
+        {
+            get { return _lBeginTime;}
+            set { _lBeginTime = value;}
+        }
+
+        public long lEndTime
+        {
+            get { return _lEndTime;}
+            set { _lEndTime = value;}
+        }
+
+        public long lRoomId
+        {
+            get { return _lRoomId;}
+            set { _lRoomId = value;}
+        }
+
+        /// <summary>
+        /// Keep the tags aligned with the batch request, since callers may fill both from the same
+        /// values.
+        /// </summary>
+        public override void WriteTo(JceOutputStream _os)
+        {
+            _os.Write(this.lGuestUid, 0);
+            _os.Write(this.lRoomOwnerUid, 1);
+            _os.Write(this.lBeginTime, 2);
+            _os.Write(this.lEndTime, 3);
+            _os.Write(this.lRoomId, 4);
+        }
+
+        public override void ReadFrom(JceInputStream _is)
+        {
+            this.lGuestUid = _is.Read(this.lGuestUid, 0, false);
+            this.lRoomOwnerUid = _is.Read(this.lRoomOwnerUid, 1, false);
+            this.lBeginTime = _is.Read(this.lBeginTime, 2, false);
+            this.lEndTime = _is.Read(this.lEndTime, 3, false);
+            this.lRoomId = _is.Read(this.lRoomId, 4, false);
+        }
+
+        public override void Display(StringBuilder _os, int _level)
+        {
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.lGuestUid, "lGuestUid");
+            _ds.Display(this.lRoomOwnerUid, "lRoomOwnerUid");
+            _ds.Display(this.lBeginTime, "lBeginTime");
+            _ds.Display(this.lEndTime, "lEndTime");
+            _ds.Display(this.lRoomId, "lRoomId");
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Only a placeholder component, with no behavior.
+/// </summary>
+public class UILiveRoom : MonoBehaviour
+{
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}

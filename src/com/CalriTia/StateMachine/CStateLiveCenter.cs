@@ -1,0 +1,52 @@
+/*
+ * Runs the live centre screen state. Entering frees unused assets, subscribes a scene-loaded
+ * handler and starts an asynchronous load of the LiveCenter scene. The handler does nothing, and
+ * leaving frees unused assets again.
+ */
+using UnityEngine;
+
+using UnityEngine.SceneManagement;
+using UnityEngine.Events;
+
+namespace com.CalriTia.StateMachine
+{
+	public class CStateLiveCenter : IState
+	{
+		public const string s_stateName = "CStateLiveCenter";
+		public const string s_sceneName = "LiveCenter";
+
+		public void InitializeState()
+		{
+		}
+
+		public void UninitializeState()
+		{
+		}
+
+		public void UpdateState()
+		{
+			
+		}
+		public void OnStateEnter ()
+		{
+			Resources.UnloadUnusedAssets ();
+			SceneManager.sceneLoaded += HandleSceneLoaded;
+			SceneManager.LoadSceneAsync (s_sceneName);
+		}
+		private void HandleSceneLoaded (Scene scence, LoadSceneMode mod)
+		{
+		}
+		public void OnStateLeave ()
+		{
+			Resources.UnloadUnusedAssets ();
+		}
+
+		public void OnStateOverride ()
+		{
+		}
+
+		public void OnStateResume ()
+		{
+		}
+	}
+}
