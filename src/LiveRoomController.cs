@@ -204,7 +204,7 @@ public class LiveRoomController : MonoBehaviour
 	void ShowNotLiving()
 	{
 		this.tipPanel.SetActive(true);
-		this.tipImage.sprite = this.loadingIcon;
+		this.tipImage.sprite = this.noLiveIcon;
 		this.tipText.text = "主播不在播，去看看别的直播间吧～";
 	}
 
