@@ -130,6 +130,10 @@ namespace Example
         {
             // UnitySendMessage from the Java side addresses this object by name.
             GameObject root = new GameObject("LiveRoomController");
+            GameObject ui = Ui("uiLayout", root, 1920, 1080);
+            // The danmaku panel starts before the controller, which may hide it at its own start
+            // (Unity's script execution order setting).
+            UIDanmakuPanel danmakuPanel = Ui("danmakuPanel", ui, 1200, 500).AddComponent<UIDanmakuPanel>();
             LiveRoomController room = root.AddComponent<LiveRoomController>();
 
             room.sphereLayout = new GameObject("sphereLayout");
@@ -149,7 +153,6 @@ namespace Example
             room.normalPlayer = Player(room.normalLayout, "normalPlayer");
             room.normalLayout.SetActive(false);
 
-            GameObject ui = Ui("uiLayout", root, 1920, 1080);
             room.uiLayout = Rect(ui);
 
             room.volumeNormalIcon = Blank("volumeNormalIcon");
@@ -193,7 +196,7 @@ namespace Example
             room.resolutionPanel = Ui("resolutionPanel", room.lineBar, 600, 80).transform;
             room.lineBar.SetActive(false);
 
-            room.danmakuPanel = Ui("danmakuPanel", ui, 1200, 500).AddComponent<UIDanmakuPanel>();
+            room.danmakuPanel = danmakuPanel;
 
             GameObject recommendGo = Ui("recommendPanel", ui, 420, 592);
             UIRecommendList recommend = recommendGo.AddComponent<UIRecommendList>();

@@ -37,8 +37,9 @@ public class UIRoomList : MonoBehaviour
     void OnSwipeLeft()
     {
         if (pageCount == 0) return;
-        // Stops at the last page: with pageCount 3 the index runs from 0 to 2.
-        if (pageIndex < pageCount - 1)
+        // Stops at the last page unless the server has more: with pageCount 3 and nothing more the
+        // index runs from 0 to 2.
+        if (pageIndex < pageCount - 1 || hasMore)
         {
             pageIndex++;
             scrollRect.content.localPosition = new Vector3(scrollRect.content.localPosition.x - PAGE_WIDTH, scrollRect.content.localPosition.y, scrollRect.content.localPosition.z);
