@@ -24,7 +24,13 @@ namespace Tests
             Environment.SetEnvironmentVariable("NSSESSION_DATA", Path.Combine(AppContext.BaseDirectory, "data", "app.json"));
             DataDir = dataDir ?? Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N"));
             Example.Host.Register();
+            // A new start of the program: the project's own statics do not carry over, nor do the Java
+            // sides of earlier starts, whose danmaku timers stop once they are collected.
+            GlobalData.Instance().currentGame = null;
+            GlobalData.Instance().currentLiveRoom = null;
             Example.Host.Start(flow, DataDir);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Wait(0.5);
         }
 
