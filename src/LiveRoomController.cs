@@ -163,9 +163,12 @@ public class LiveRoomController : MonoBehaviour
 		this.currentLine = -1;
 		this.currentResolution = -1;
 
-		// Uses whichever player PlayCurrent last picked, so this assumes a stream has been played
-		// in this room.
-		this.videoPlayer.Control.Stop();
+		// Stops whichever player PlayCurrent last picked; none is picked while no stream has been
+		// played in this scene.
+		if (this.videoPlayer != null)
+		{
+			this.videoPlayer.Control.Stop();
+		}
 		this.danmakuPanel.Clear();
 
 		// Reads the room from GlobalData, so it must run before OnRecommendClick replaces

@@ -132,7 +132,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ARoomWithoutStreamsShowsTheNotLiveTip()
+        public void ARoomWithoutStreamsShowsTheNotLiveTipAndARecommendedRoomOpensFromIt()
         {
             App.Start("Index");
             LiveRoomController room = Open(Banner(2));
@@ -141,6 +141,15 @@ namespace Tests
             Assert.Equal("主播不在播，去看看别的直播间吧～", room.tipText.text);
             Assert.Equal("", room.normalPlayer.HostState);
             Assert.Equal("", room.spherePlayer.HostState);
+
+            // Room 2001, the first card, plays a flat stream; room 2002 sends "offline" while registered.
+            ClickCard("LiveRoomController/uiLayout/recommendPanel/layout/RecommendCard(Clone)[0]");
+            WaitUntil(() => !room.tipPanel.activeSelf);
+            Assert.False(room.tipPanel.activeSelf);
+            Assert.Equal(Stream("streams", "flat.m3u8"), room.normalPlayer.HostUrl);
+            Assert.Equal("playing", room.normalPlayer.HostState);
+            App.Wait(1.2);
+            Assert.Equal(0, room.danmakuPanel.transform.childCount);
         }
 
         [Fact]
