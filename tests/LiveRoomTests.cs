@@ -218,8 +218,8 @@ namespace Tests
         [Fact]
         public void BackUnregistersTheRoomReturnsToTheRoomListAndTheVolumeIsKeptForTheNextStart()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "app-tests-" + Guid.NewGuid().ToString("N"));
-            App.Start("Index", dir);
+            App.Start("Index");
+            string dir = App.DataDir;
             ClickCard("IndexController/gameList/layout/GameCard(Clone)[1]");
             LiveRoomController room = Open(RoomCard(0));
             App.Click(ToolBar + "btnVolume");
