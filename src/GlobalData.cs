@@ -44,8 +44,8 @@
             string result = value;
             if (value.Length > count)
             {
-                // If nothing fits (count 0), Substring gets a length of -1 and throws.
-                result = value.Substring(0, count - 1);
+                // If nothing fits (count 0), only the ellipsis is kept.
+                result = value.Substring(0, Mathf.Max(0, count - 1));
                 result += "…";
             }
             text.text = result;

@@ -1,9 +1,14 @@
-// Plain stand-in for Unity's value types: Vector2, Vector3, Quaternion, Rect, Color, Color32.
+// Plain stand-in for Unity's value types: Vector2, Vector3, Quaternion, Rect, Color, Color32, and Mathf.
 using System;
 using System.Globalization;
 
 namespace UnityEngine
 {
+    public static class Mathf
+    {
+        public static int Max(int a, int b) { return Math.Max(a, b); }
+    }
+
     public struct Vector2
     {
         public float x, y;
