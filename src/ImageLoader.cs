@@ -96,6 +96,7 @@
                         }
                         image.sprite = sprite;
                     }
+                    req.Dispose();
                 }
             }
         }

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         static readonly HttpClient http = new HttpClient();
 
@@ -72,6 +72,11 @@ namespace UnityEngine.Networking
         void Receive(byte[] bytes)
         {
             if (!downloadHandler.Receive(bytes)) isNetworkError = true;
+        }
+
+        // Nothing native to release here.
+        public void Dispose()
+        {
         }
     }
 
