@@ -72,7 +72,7 @@ public class UGUITools
     {
         for (int i = 0; i < mUIStack.Count; i++)
         {
-            if (mUIStack[i].name.Equals(strPath))
+            if (mUIStack[i] != null && mUIStack[i].name.Equals(strPath))
             {
                 return true;
             }
@@ -83,9 +83,9 @@ public class UGUITools
     public static string GetTopStackName()
     {
         string strPath = string.Empty;
-        if(mUIStack.Count>0)
+        if(mUIStack.Count>0 && mUIStack[mUIStack.Count - 1] != null)
         {
-            // Returns the empty string when the stack is empty.
+            // Returns the empty string when the stack is empty or its top page was destroyed.
             strPath = mUIStack[mUIStack.Count - 1].name;
         }
         return  strPath;
