@@ -98,8 +98,7 @@ public class UIBanner : MonoBehaviour
 
 	public IEnumerator UpdateData(List<UserRecItem> entries)
 	{
-		// The old cards are destroyed and detached, but old indicators are kept, so a second call
-		// adds more dots.
+		// The old cards and old indicators are destroyed and detached before new ones are added.
 		for (int i = 0; i < this.bannerLayout.childCount; i++)
 		{
 			Transform child = this.bannerLayout.GetChild(i);
@@ -108,6 +107,14 @@ public class UIBanner : MonoBehaviour
 
 		this.bannerLayout.DetachChildren();
 
+		for (int i = 0; i < this.indicatorLayout.childCount; i++)
+		{
+			Destroy(this.indicatorLayout.GetChild(i).gameObject);
+		}
+
+		this.indicatorLayout.DetachChildren();
+
+		this.scrollRect.content.localPosition += new Vector3(PAGE_WIDTH * this.index, 0, 0);
 		this.index = 0;
 
 		if (entries != null)
@@ -122,10 +129,13 @@ public class UIBanner : MonoBehaviour
 				yield return UIBannerCard.CreateAndAdd(this.bannerLayout, entry, this.onItemClick);
 			}
 
-			SelectIndicator(this.index);
+			if (this.count > 0)
+			{
+				SelectIndicator(this.index);
 
-			// With zero entries count is 0 and GetChild(0) here throws.
-			PlayCurrent();
+				// Only played when there is at least one card to play.
+				PlayCurrent();
+			}
 		}
 	}
 
