@@ -24,9 +24,8 @@ public class UICardHover
     // 进入
     void OnPointerEnter(GameObject go)
     {
-        // Z is negated, so hovering also flips the sign of the Z scale while X and Y grow by the
-        // factor.
-        targetScale = new Vector3(originScale.x * scale, originScale.y * scale, -originScale.z * scale);
+        // X, Y and Z all grow by the factor.
+        targetScale = new Vector3(originScale.x * scale, originScale.y * scale, originScale.z * scale);
         Debug.Log("enter");
     }
 

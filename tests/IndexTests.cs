@@ -124,6 +124,7 @@ namespace Tests
             Assert.InRange(card.localScale.x, 1.01f, 1.09f);
             App.Wait(0.5);
             Assert.Equal(1.1f, card.localScale.x, 2);
+            Assert.Equal(1.1f, card.localScale.z, 2);
 
             App.Point(null);
             Assert.InRange(card.localScale.x, 1.01f, 1.09f);
