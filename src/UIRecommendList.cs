@@ -78,7 +78,10 @@ public class UIRecommendList : MonoBehaviour
             // Ceiling division: 13 items give 3 pages, and 0 items give 0 pages.
             pageCount = (entries.Count + PAGE_SIZE - 1) / PAGE_SIZE;
 
-            // currentPage is not reset here, so a shorter list can leave it beyond the last page.
+            // Return to the first page so a shorter list starts from its top.
+            scrollRect.content.localPosition = new Vector3(scrollRect.content.localPosition.x,
+                scrollRect.content.localPosition.y - currentPage * stepHeight, scrollRect.content.localPosition.z);
+            currentPage = 0;
             for (int i = 0; i < entries.Count; i++)
             {
                 yield return UIRecommendCard.CreateAndAdd(layout.transform, entries[i], this.onItemClick);
