@@ -23,6 +23,8 @@ public class UIRoomList : MonoBehaviour
     bool hasMore;
     IEnumerator addRoutine;
     int gameId;
+    int cardCount;
+    int loadVersion;
 
     HVRTouchPadEventListener touchPadEventListener = new HVRTouchPadEventListener();
 
@@ -69,6 +71,7 @@ public class UIRoomList : MonoBehaviour
 
     public IEnumerator UpdateData(int gameId)
     {
+        loadVersion++;
         if (addRoutine != null)
         {
             // Stops an append that is still running, so cards from the previous game are not added
@@ -87,12 +90,16 @@ public class UIRoomList : MonoBehaviour
         var entries = rsp.vItems;
         hasMore = rsp.iHasMore != 0;
         this.gameId = gameId;
+        // Back to the first page, so the new game's rooms are in view.
+        scrollRect.content.localPosition = new Vector3(scrollRect.content.localPosition.x + pageIndex * PAGE_WIDTH, scrollRect.content.localPosition.y, scrollRect.content.localPosition.z);
         pageIndex = 0;
         pageCount = 0;
+        cardCount = 0;
         if (entries != null)
         {
             emptyPanel.SetActive(entries.Count == 0);
             // Rounds up: 17 entries give (17 + 7) / 8 = 3 pages.
+            cardCount = entries.Count;
             pageCount = (entries.Count + PAGE_SIZE - 1) / PAGE_SIZE;
             foreach (var entry in entries)
             {
@@ -107,16 +114,19 @@ public class UIRoomList : MonoBehaviour
 
     IEnumerator AddData()
     {
+        int version = loadVersion;
         var rsp = NSSession.Instance().GetLiveListByGame(gameId, true);
         var entries = rsp.vItems;
         hasMore = rsp.iHasMore != 0;
         if (entries != null)
         {
-            // Counts the cards already under the layout plus the new batch: 8 existing and 5 new
-            // give (8 + 5 + 7) / 8 = 2 pages.
-            pageCount = (layout.transform.childCount + entries.Count + PAGE_SIZE - 1) / PAGE_SIZE;
+            // Counts every card of the list, including those still loading, plus the new batch:
+            // 8 earlier and 5 new give (8 + 5 + 7) / 8 = 2 pages.
+            cardCount += entries.Count;
+            pageCount = (cardCount + PAGE_SIZE - 1) / PAGE_SIZE;
             foreach (var entry in entries)
             {
+                if (version != loadVersion) yield break;
                 yield return UIRoomCard.CreateAndAdd(layout.transform, entry, onItemClick);
             }
         }

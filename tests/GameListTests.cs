@@ -54,10 +54,13 @@ namespace Tests
         {
             OpenGameList(1);
             Transform layout = App.Find(Rooms).transform;
+            App.Point("GameListController/roomList");
+            App.Swipe("left");
 
             App.Click(Games + "[2]");
             Assert.Equal("Music", App.Get<GameListController>("GameListController").gameName.text);
             Assert.Equal(2, layout.childCount);
+            Assert.Equal(0, layout.localPosition.x);
             Assert.Equal("Room 2001", layout.GetChild(0).GetComponent<UIRoomCard>().title.text);
 
             App.Click(Games + "[3]");
