@@ -34,7 +34,7 @@ namespace Wup.Utility
                 char c = chars[i];
                 bytes[i] = (byte)c;
                 c >>= 8;
-                if (c > 0)
+                if (c > 0 && i + 1 < bytes.Length)
                 {
                     ++i;
                     bytes[i] = (byte)c;
@@ -62,7 +62,7 @@ namespace Wup.Utility
                 {
                     str += Encoding.UTF8.GetString(bytes, 0, highBits[0]);
                 }
-                str += (char)highBits[0];
+                str += (char)bytes[highBits[0]];
             }
             for (int i = 1; i < highBits.Count; ++i)
             {
@@ -71,7 +71,7 @@ namespace Wup.Utility
                 {
                     str += Encoding.UTF8.GetString(bytes, highBits[i - 1] + 1, length);
                 }
-                str += (char)highBits[i];
+                str += (char)bytes[highBits[i]];
             }
             int pos = 0;
             if (highBits.Count > 0)
