@@ -1,7 +1,7 @@
 /*
  * Runs the live centre screen state. Entering frees unused assets, subscribes a scene-loaded
  * handler and starts an asynchronous load of the LiveCenter scene. The handler does nothing, and
- * leaving frees unused assets again.
+ * leaving removes that handler and frees unused assets again.
  */
 using UnityEngine;
 
@@ -38,6 +38,7 @@ namespace com.CalriTia.StateMachine
 		}
 		public void OnStateLeave ()
 		{
+			SceneManager.sceneLoaded -= HandleSceneLoaded;
 			Resources.UnloadUnusedAssets ();
 		}
 
