@@ -1,7 +1,7 @@
 /*
  * Runs the live room screen state. Entering frees unused assets, subscribes a scene-loaded handler
  * and starts an asynchronous load of the LiveRoom scene. The handler does nothing, and leaving
- * frees unused assets again.
+ * removes that handler and frees unused assets again.
  */
 using UnityEngine;
 
@@ -36,6 +36,7 @@ namespace com.CalriTia.StateMachine
 		}
 		public void OnStateLeave ()
 		{
+			SceneManager.sceneLoaded -= HandleSceneLoaded;
 			Resources.UnloadUnusedAssets ();
 		}
 
