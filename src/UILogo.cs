@@ -7,14 +7,14 @@ public class UILogo : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        StartCoroutine(LanuchLiveRoom());
+        StartCoroutine(LaunchLiveCenter());
     }
 
-    IEnumerator LanuchLiveRoom() {
+    IEnumerator LaunchLiveCenter() {
 
         // Holds the logo for 2 seconds before switching state.
         yield return new WaitForSeconds(2.0f);
-        com.CalriTia.StateMachine.CStateMachine.ChangeState("CStateLiveCenter", false);
+        com.CalriTia.StateMachine.CStateMachine.ChangeState(com.CalriTia.StateMachine.CStateLiveCenter.s_stateName, false);
     }
 
     // Update is called once per frame
