@@ -54,10 +54,10 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.UserId>(this.tId, "tId");
-			jceOutputStream.Display<string>(this.vGuids, "vGuids");
-			jceOutputStream.Display(this.sKey, "sKey");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.UserId>(this.tId, "tId");
+			_ds.Display<string>(this.vGuids, "vGuids");
+			_ds.Display(this.sKey, "sKey");
         }
     }
 }

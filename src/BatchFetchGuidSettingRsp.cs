@@ -38,8 +38,8 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.GuidSettingInfo>(this.vInfo, "vInfo");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.GuidSettingInfo>(this.vInfo, "vInfo");
         }
     }
 }

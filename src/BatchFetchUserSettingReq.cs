@@ -56,10 +56,10 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.UserId>(this.tId, "tId");
-			jceOutputStream.Display<long>(this.vUids, "vUids");
-			jceOutputStream.Display(this.sKey, "sKey");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.UserId>(this.tId, "tId");
+			_ds.Display<long>(this.vUids, "vUids");
+			_ds.Display(this.sKey, "sKey");
         }
     }
 }

@@ -34,8 +34,8 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.UserId>(this.tId, "tId");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.UserId>(this.tId, "tId");
         }
     }
 }

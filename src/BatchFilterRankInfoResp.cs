@@ -35,8 +35,8 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.FilterRankListInfo>(this.vFilterRankInfos, "vFilterRankInfos");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.FilterRankListInfo>(this.vFilterRankInfos, "vFilterRankInfos");
         }
     }
 }

@@ -73,11 +73,11 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.GameNoticeInfoList>(this.vGameNoticeInfoList, "vGameNoticeInfoList");
-			jceOutputStream.Display(this.lTopSid, "lTopSid");
-			jceOutputStream.Display(this.lSubSid, "lSubSid");
-			jceOutputStream.Display(this.iCommission, "iCommission");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.GameNoticeInfoList>(this.vGameNoticeInfoList, "vGameNoticeInfoList");
+			_ds.Display(this.lTopSid, "lTopSid");
+			_ds.Display(this.lSubSid, "lSubSid");
+			_ds.Display(this.iCommission, "iCommission");
         }
     }
 }

@@ -58,10 +58,10 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level)
         {
-			var jceOutputStream = new JceDisplayer(_os, _level);
-			jceOutputStream.Display<ZENTERIX.TokenCdnInfo>(this.vCdnInfos, "vCdnInfos");
-			jceOutputStream.Display(this.sStreamName, "sStreamName");
-			jceOutputStream.Display<ZENTERIX.UserId>(this.tId, "tId");
+			var _ds = new JceDisplayer(_os, _level);
+			_ds.Display<ZENTERIX.TokenCdnInfo>(this.vCdnInfos, "vCdnInfos");
+			_ds.Display(this.sStreamName, "sStreamName");
+			_ds.Display<ZENTERIX.UserId>(this.tId, "tId");
         }
     }
 }

@@ -634,48 +634,48 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level)
         {
-            JceDisplayer _iDS_ = new JceDisplayer(_os, _level);
-            _iDS_.Display(this.lPresenterUid, "lPresenterUid");
-            _iDS_.Display(this.iGameId, "iGameId");
-            _iDS_.Display(this.sGameName, "sGameName");
-            _iDS_.Display(this.iRandomRange, "iRandomRange");
-            _iDS_.Display(this.iStreamType, "iStreamType");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.lPresenterUid, "lPresenterUid");
+            _ds.Display(this.iGameId, "iGameId");
+            _ds.Display(this.sGameName, "sGameName");
+            _ds.Display(this.iRandomRange, "iRandomRange");
+            _ds.Display(this.iStreamType, "iStreamType");
             // The generic form prints list elements. For StreamInfo elements it relies on that
             // type's own display.
-            _iDS_.Display<StreamInfo>(this.vStreamInfo, "vStreamInfo");
-            _iDS_.Display<string>(this.vCdnList, "vCdnList");
-            _iDS_.Display(this.lLiveId, "lLiveId");
-            _iDS_.Display(this.iPCDefaultBitRate, "iPCDefaultBitRate");
-            _iDS_.Display(this.iWebDefaultBitRate, "iWebDefaultBitRate");
-            _iDS_.Display(this.iMobileDefaultBitRate, "iMobileDefaultBitRate");
-            _iDS_.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
-            _iDS_.Display(this.sNick, "sNick");
-            _iDS_.Display(this.lYYId, "lYYId");
-            _iDS_.Display(this.lAttendeeCount, "lAttendeeCount");
-            _iDS_.Display(this.iCodecType, "iCodecType");
-            _iDS_.Display(this.iScreenType, "iScreenType");
-            _iDS_.Display<MultiStreamInfo>(this.vMultiStreamInfo, "vMultiStreamInfo");
-            _iDS_.Display(this.sLiveDesc, "sLiveDesc");
-            _iDS_.Display(this.lLiveCompatibleFlag, "lLiveCompatibleFlag");
-            _iDS_.Display(this.sAvatarUrl, "sAvatarUrl");
-            _iDS_.Display(this.iSourceType, "iSourceType");
-            _iDS_.Display(this.sSubchannelName, "sSubchannelName");
-            _iDS_.Display(this.sVideoCaptureUrl, "sVideoCaptureUrl");
-            _iDS_.Display(this.iStartTime, "iStartTime");
-            _iDS_.Display(this.lChannelId, "lChannelId");
-            _iDS_.Display(this.lSubChannelId, "lSubChannelId");
-            _iDS_.Display(this.sLocation, "sLocation");
-            _iDS_.Display(this.iCdnPolicyLevel, "iCdnPolicyLevel");
-            _iDS_.Display(this.iGameType, "iGameType");
+            _ds.Display<StreamInfo>(this.vStreamInfo, "vStreamInfo");
+            _ds.Display<string>(this.vCdnList, "vCdnList");
+            _ds.Display(this.lLiveId, "lLiveId");
+            _ds.Display(this.iPCDefaultBitRate, "iPCDefaultBitRate");
+            _ds.Display(this.iWebDefaultBitRate, "iWebDefaultBitRate");
+            _ds.Display(this.iMobileDefaultBitRate, "iMobileDefaultBitRate");
+            _ds.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
+            _ds.Display(this.sNick, "sNick");
+            _ds.Display(this.lYYId, "lYYId");
+            _ds.Display(this.lAttendeeCount, "lAttendeeCount");
+            _ds.Display(this.iCodecType, "iCodecType");
+            _ds.Display(this.iScreenType, "iScreenType");
+            _ds.Display<MultiStreamInfo>(this.vMultiStreamInfo, "vMultiStreamInfo");
+            _ds.Display(this.sLiveDesc, "sLiveDesc");
+            _ds.Display(this.lLiveCompatibleFlag, "lLiveCompatibleFlag");
+            _ds.Display(this.sAvatarUrl, "sAvatarUrl");
+            _ds.Display(this.iSourceType, "iSourceType");
+            _ds.Display(this.sSubchannelName, "sSubchannelName");
+            _ds.Display(this.sVideoCaptureUrl, "sVideoCaptureUrl");
+            _ds.Display(this.iStartTime, "iStartTime");
+            _ds.Display(this.lChannelId, "lChannelId");
+            _ds.Display(this.lSubChannelId, "lSubChannelId");
+            _ds.Display(this.sLocation, "sLocation");
+            _ds.Display(this.iCdnPolicyLevel, "iCdnPolicyLevel");
+            _ds.Display(this.iGameType, "iGameType");
             // The two-parameter generic form prints the map as key/value pairs.
-            _iDS_.Display<string, string>(this.mMiscInfo, "mMiscInfo");
-            _iDS_.Display(this.iShortChannel, "iShortChannel");
-            _iDS_.Display(this.iRoomId, "iRoomId");
-            _iDS_.Display(this.bIsRoomSecret, "bIsRoomSecret");
-            _iDS_.Display(this.iHashPolicy, "iHashPolicy");
-            _iDS_.Display(this.lSignChannel, "lSignChannel");
-            _iDS_.Display(this.iMobileWifiDefaultBitRate, "iMobileWifiDefaultBitRate");
-            _iDS_.Display(this.iEnableAutoBitRate, "iEnableAutoBitRate");
+            _ds.Display<string, string>(this.mMiscInfo, "mMiscInfo");
+            _ds.Display(this.iShortChannel, "iShortChannel");
+            _ds.Display(this.iRoomId, "iRoomId");
+            _ds.Display(this.bIsRoomSecret, "bIsRoomSecret");
+            _ds.Display(this.iHashPolicy, "iHashPolicy");
+            _ds.Display(this.lSignChannel, "lSignChannel");
+            _ds.Display(this.iMobileWifiDefaultBitRate, "iMobileWifiDefaultBitRate");
+            _ds.Display(this.iEnableAutoBitRate, "iEnableAutoBitRate");
         }
     }
 }

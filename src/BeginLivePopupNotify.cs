@@ -47,8 +47,8 @@ namespace ZENTERIX
     
         public override void Display(StringBuilder _os, int _level)
         {
-            JceDisplayer _iDS_ = new JceDisplayer(_os, _level);
-            _iDS_.Display<PresenterPopData>(this.vData, "vData");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display<PresenterPopData>(this.vData, "vData");
         }
     }
 }

@@ -393,30 +393,30 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level)
         {
-            JceDisplayer _iDS_ = new JceDisplayer(_os, _level);
-            _iDS_.Display<UserId>(this.tId, "tId");
-            _iDS_.Display(this.iPopupFlags, "iPopupFlags");
-            _iDS_.Display(this.iBandWidth, "iBandWidth");
-            _iDS_.Display(this.iResolution, "iResolution");
-            _iDS_.Display(this.iPresentType, "iPresentType");
-            _iDS_.Display(this.iGameId, "iGameId");
-            _iDS_.Display(this.iIsCdnSupport, "iIsCdnSupport");
-            _iDS_.Display(this.lTopSid, "lTopSid");
-            _iDS_.Display(this.lSubSid, "lSubSid");
-            _iDS_.Display(this.iNewGameId, "iNewGameId");
-            _iDS_.Display(this.sNickName, "sNickName");
-            _iDS_.Display(this.sLiveDesc, "sLiveDesc");
-            _iDS_.Display(this.iShortChannel, "iShortChannel");
-            _iDS_.Display(this.iBitRate, "iBitRate");
-            _iDS_.Display(this.iFrameRate, "iFrameRate");
-            _iDS_.Display(this.iSourceType, "iSourceType");
-            _iDS_.Display(this.iCodecType, "iCodecType");
-            _iDS_.Display(this.iScreenType, "iScreenType");
-            _iDS_.Display(this.lLiveCompatibleFlag, "lLiveCompatibleFlag");
-            _iDS_.Display<string, string>(this.mMiscInfo, "mMiscInfo");
-            _iDS_.Display(this.sGPSInfo, "sGPSInfo");
-            _iDS_.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
-            _iDS_.Display(this.sPassword, "sPassword");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display<UserId>(this.tId, "tId");
+            _ds.Display(this.iPopupFlags, "iPopupFlags");
+            _ds.Display(this.iBandWidth, "iBandWidth");
+            _ds.Display(this.iResolution, "iResolution");
+            _ds.Display(this.iPresentType, "iPresentType");
+            _ds.Display(this.iGameId, "iGameId");
+            _ds.Display(this.iIsCdnSupport, "iIsCdnSupport");
+            _ds.Display(this.lTopSid, "lTopSid");
+            _ds.Display(this.lSubSid, "lSubSid");
+            _ds.Display(this.iNewGameId, "iNewGameId");
+            _ds.Display(this.sNickName, "sNickName");
+            _ds.Display(this.sLiveDesc, "sLiveDesc");
+            _ds.Display(this.iShortChannel, "iShortChannel");
+            _ds.Display(this.iBitRate, "iBitRate");
+            _ds.Display(this.iFrameRate, "iFrameRate");
+            _ds.Display(this.iSourceType, "iSourceType");
+            _ds.Display(this.iCodecType, "iCodecType");
+            _ds.Display(this.iScreenType, "iScreenType");
+            _ds.Display(this.lLiveCompatibleFlag, "lLiveCompatibleFlag");
+            _ds.Display<string, string>(this.mMiscInfo, "mMiscInfo");
+            _ds.Display(this.sGPSInfo, "sGPSInfo");
+            _ds.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
+            _ds.Display(this.sPassword, "sPassword");
         }
     }
 }

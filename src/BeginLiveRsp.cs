@@ -306,24 +306,24 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level)
         {
-            JceDisplayer _iDS_ = new JceDisplayer(_os, _level);
-            _iDS_.Display(this.sMesssage, "sMesssage");
-            _iDS_.Display(this.iStreamType, "iStreamType");
-            _iDS_.Display(this.sUpStreamAddress, "sUpStreamAddress");
-            _iDS_.Display(this.iHeartbeatInterval, "iHeartbeatInterval");
-            _iDS_.Display(this.iIsMultiStream, "iIsMultiStream");
-            _iDS_.Display(this.iRespCode, "iRespCode");
-            _iDS_.Display<string>(this.vSwitchStreamUrl, "vSwitchStreamUrl");
-            _iDS_.Display(this.lLiveId, "lLiveId");
-            _iDS_.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
-            _iDS_.Display<long, long>(this.mpMultiStream, "mpMultiStream");
-            _iDS_.Display(this.lChannelId, "lChannelId");
-            _iDS_.Display(this.sTitle, "sTitle");
-            _iDS_.Display<PopupButtonInfo>(this.vButtonInfo, "vButtonInfo");
-            _iDS_.Display(this.sStreamName, "sStreamName");
-            _iDS_.Display(this.sAdditionParam, "sAdditionParam");
-            _iDS_.Display(this.iGameId, "iGameId");
-            _iDS_.Display(this.sGameName, "sGameName");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.sMesssage, "sMesssage");
+            _ds.Display(this.iStreamType, "iStreamType");
+            _ds.Display(this.sUpStreamAddress, "sUpStreamAddress");
+            _ds.Display(this.iHeartbeatInterval, "iHeartbeatInterval");
+            _ds.Display(this.iIsMultiStream, "iIsMultiStream");
+            _ds.Display(this.iRespCode, "iRespCode");
+            _ds.Display<string>(this.vSwitchStreamUrl, "vSwitchStreamUrl");
+            _ds.Display(this.lLiveId, "lLiveId");
+            _ds.Display(this.lMultiStreamFlag, "lMultiStreamFlag");
+            _ds.Display<long, long>(this.mpMultiStream, "mpMultiStream");
+            _ds.Display(this.lChannelId, "lChannelId");
+            _ds.Display(this.sTitle, "sTitle");
+            _ds.Display<PopupButtonInfo>(this.vButtonInfo, "vButtonInfo");
+            _ds.Display(this.sStreamName, "sStreamName");
+            _ds.Display(this.sAdditionParam, "sAdditionParam");
+            _ds.Display(this.iGameId, "iGameId");
+            _ds.Display(this.sGameName, "sGameName");
         }
     }
 }

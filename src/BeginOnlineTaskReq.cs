@@ -42,8 +42,8 @@ namespace ZENTERIX
     
         public override void Display(StringBuilder _os, int _level)
         {
-            JceDisplayer _iDS_ = new JceDisplayer(_os, _level);
-            _iDS_.Display<UserId>(this.tId, "tId");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display<UserId>(this.tId, "tId");
         }
     }
 }

@@ -204,23 +204,23 @@ namespace ZENTERIX
     /// </summary>
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.sGameId, "sGameId");
-      _os1.Display(this.sGameName, "sGameName");
-      _os1.Display<string>(this.vLabel, "vLabel");
-      _os1.Display<string>(this.vOpType, "vOpType");
-      _os1.Display(this.sIcon, "sIcon");
-      _os1.Display<string>(this.vRunPlatform, "vRunPlatform");
-      _os1.Display<string>(this.vIssuePlatform, "vIssuePlatform");
-      _os1.Display(this.iIssuePrice, "iIssuePrice");
-      _os1.Display(this.sIntroduce, "sIntroduce");
-      _os1.Display<string>(this.vPreviewVideo, "vPreviewVideo");
-      _os1.Display<string>(this.vPreviewPic, "vPreviewPic");
-      _os1.Display(this.lIssueTime, "lIssueTime");
-      _os1.Display(this.sDevPlatform, "sDevPlatform");
-      _os1.Display<CloudGameVideoInfo>(this.vInfo, "vInfo");
-      _os1.Display<string>(this.vPlatformIcon, "vPlatformIcon");
-      _os1.Display(this.iWeight, "iWeight");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.sGameId, "sGameId");
+      _ds.Display(this.sGameName, "sGameName");
+      _ds.Display<string>(this.vLabel, "vLabel");
+      _ds.Display<string>(this.vOpType, "vOpType");
+      _ds.Display(this.sIcon, "sIcon");
+      _ds.Display<string>(this.vRunPlatform, "vRunPlatform");
+      _ds.Display<string>(this.vIssuePlatform, "vIssuePlatform");
+      _ds.Display(this.iIssuePrice, "iIssuePrice");
+      _ds.Display(this.sIntroduce, "sIntroduce");
+      _ds.Display<string>(this.vPreviewVideo, "vPreviewVideo");
+      _ds.Display<string>(this.vPreviewPic, "vPreviewPic");
+      _ds.Display(this.lIssueTime, "lIssueTime");
+      _ds.Display(this.sDevPlatform, "sDevPlatform");
+      _ds.Display<CloudGameVideoInfo>(this.vInfo, "vInfo");
+      _ds.Display<string>(this.vPlatformIcon, "vPlatformIcon");
+      _ds.Display(this.iWeight, "iWeight");
     }
   }
 }

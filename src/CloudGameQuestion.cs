@@ -70,10 +70,10 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.iId, "iId");
-      _os1.Display(this.sQuestion, "sQuestion");
-      _os1.Display(this.sUrl, "sUrl");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.iId, "iId");
+      _ds.Display(this.sQuestion, "sQuestion");
+      _ds.Display(this.sUrl, "sUrl");
     }
   }
 }

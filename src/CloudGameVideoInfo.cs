@@ -53,9 +53,9 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.sVideoUrl, "sVideoUrl");
-      _os1.Display(this.sVideoCover, "sVideoCover");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.sVideoUrl, "sVideoUrl");
+      _ds.Display(this.sVideoCover, "sVideoCover");
     }
   }
 }

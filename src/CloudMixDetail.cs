@@ -224,21 +224,21 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.iOutWidth, "iOutWidth");
-      _os1.Display(this.iOutHeight, "iOutHeight");
-      _os1.Display(this.iOutKbps, "iOutKbps");
-      _os1.Display(this.iOutFps, "iOutFps");
-      _os1.Display(this.iVideoCodec, "iVideoCodec");
-      _os1.Display(this.iOutSampleRate, "iOutSampleRate");
-      _os1.Display(this.iOutChannles, "iOutChannles");
-      _os1.Display(this.iOutChannleLayout, "iOutChannleLayout");
-      _os1.Display<MediaDetail>(this.vMedia, "vMedia");
-      _os1.Display<PkDetail>(this.vPk, "vPk");
-      _os1.Display<ResourceDetail>(this.vResource, "vResource");
-      _os1.Display(this.iAudioCodec, "iAudioCodec");
-      _os1.Display(this.iOutUseModel, "iOutUseModel");
-      _os1.Display(this.iNeedSrcAV, "iNeedSrcAV");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.iOutWidth, "iOutWidth");
+      _ds.Display(this.iOutHeight, "iOutHeight");
+      _ds.Display(this.iOutKbps, "iOutKbps");
+      _ds.Display(this.iOutFps, "iOutFps");
+      _ds.Display(this.iVideoCodec, "iVideoCodec");
+      _ds.Display(this.iOutSampleRate, "iOutSampleRate");
+      _ds.Display(this.iOutChannles, "iOutChannles");
+      _ds.Display(this.iOutChannleLayout, "iOutChannleLayout");
+      _ds.Display<MediaDetail>(this.vMedia, "vMedia");
+      _ds.Display<PkDetail>(this.vPk, "vPk");
+      _ds.Display<ResourceDetail>(this.vResource, "vResource");
+      _ds.Display(this.iAudioCodec, "iAudioCodec");
+      _ds.Display(this.iOutUseModel, "iOutUseModel");
+      _ds.Display(this.iNeedSrcAV, "iNeedSrcAV");
     }
   }
 }

@@ -87,11 +87,11 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.iLeft, "iLeft");
-      _os1.Display(this.iTop, "iTop");
-      _os1.Display(this.iRight, "iRight");
-      _os1.Display(this.iBottom, "iBottom");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.iLeft, "iLeft");
+      _ds.Display(this.iTop, "iTop");
+      _ds.Display(this.iRight, "iRight");
+      _ds.Display(this.iBottom, "iBottom");
     }
   }
 }

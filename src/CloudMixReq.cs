@@ -135,15 +135,15 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display<CloudMixSessionKey>(this.tSessionKey, "tSessionKey");
-      _os1.Display(this.iOp, "iOp");
-      _os1.Display(this.iType, "iType");
-      _os1.Display<CloudMixDetail>(this.tMixDetail, "tMixDetail");
-      _os1.Display(this.lUid, "lUid");
-      _os1.Display(this.sStreamName, "sStreamName");
-      _os1.Display(this.lSeqNum, "lSeqNum");
-      _os1.Display(this.lRoomId, "lRoomId");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display<CloudMixSessionKey>(this.tSessionKey, "tSessionKey");
+      _ds.Display(this.iOp, "iOp");
+      _ds.Display(this.iType, "iType");
+      _ds.Display<CloudMixDetail>(this.tMixDetail, "tMixDetail");
+      _ds.Display(this.lUid, "lUid");
+      _ds.Display(this.sStreamName, "sStreamName");
+      _ds.Display(this.lSeqNum, "lSeqNum");
+      _ds.Display(this.lRoomId, "lRoomId");
     }
   }
 }

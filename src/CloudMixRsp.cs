@@ -75,11 +75,11 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.iRspCode, "iRspCode");
-      _os1.Display(this.sStreamName, "sStreamName");
-      _os1.Display(this.lSeqNum, "lSeqNum");
-      _os1.Display<CloudMixSessionKey>(this.tSessionKey, "tSessionKey");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.iRspCode, "iRspCode");
+      _ds.Display(this.sStreamName, "sStreamName");
+      _ds.Display(this.lSeqNum, "lSeqNum");
+      _ds.Display<CloudMixSessionKey>(this.tSessionKey, "tSessionKey");
     }
   }
 }

@@ -107,12 +107,12 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.lSessionId, "lSessionId");
-      _os1.Display(this.lProxyId, "lProxyId");
-      _os1.Display(this.iIp, "iIp");
-      _os1.Display(this.iPort, "iPort");
-      _os1.Display(this.iVideoGrpId, "iVideoGrpId");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.lSessionId, "lSessionId");
+      _ds.Display(this.lProxyId, "lProxyId");
+      _ds.Display(this.iIp, "iIp");
+      _ds.Display(this.iPort, "iPort");
+      _ds.Display(this.iVideoGrpId, "iVideoGrpId");
     }
   }
 }

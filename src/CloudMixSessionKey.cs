@@ -103,12 +103,12 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.lSessionId, "lSessionId");
-      _os1.Display(this.lPid, "lPid");
-      _os1.Display(this.iType, "iType");
-      _os1.Display(this.iAppid, "iAppid");
-      _os1.Display(this.lCreateTime, "lCreateTime");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.lSessionId, "lSessionId");
+      _ds.Display(this.lPid, "lPid");
+      _ds.Display(this.iType, "iType");
+      _ds.Display(this.iAppid, "iAppid");
+      _ds.Display(this.lCreateTime, "lCreateTime");
     }
   }
 }

@@ -49,10 +49,10 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display<UserId>(this.tId, "tId");
-      _os1.Display(this.lUid, "lUid");
-      _os1.Display<long>(this.vTeamList, "vTeamList");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display<UserId>(this.tId, "tId");
+      _ds.Display(this.lUid, "lUid");
+      _ds.Display<long>(this.vTeamList, "vTeamList");
     }
   }
 }

@@ -158,15 +158,15 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.lId, "lId");
-      _os1.Display(this.sTitle, "sTitle");
-      _os1.Display(this.sJumpUrl, "sJumpUrl");
-      _os1.Display(this.sPicUrl, "sPicUrl");
-      _os1.Display(this.lBeginTime, "lBeginTime");
-      _os1.Display(this.lEndTime, "lEndTime");
-      _os1.Display(this.iTemplate, "iTemplate");
-      _os1.Display(this.iPresenterUid, "iPresenterUid");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.lId, "lId");
+      _ds.Display(this.sTitle, "sTitle");
+      _ds.Display(this.sJumpUrl, "sJumpUrl");
+      _ds.Display(this.sPicUrl, "sPicUrl");
+      _ds.Display(this.lBeginTime, "lBeginTime");
+      _ds.Display(this.lEndTime, "lEndTime");
+      _ds.Display(this.iTemplate, "iTemplate");
+      _ds.Display(this.iPresenterUid, "iPresenterUid");
     }
   }
 }

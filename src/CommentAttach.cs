@@ -53,9 +53,9 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display(this.iType, "iType");
-      _os1.Display(this.sContent, "sContent");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display(this.iType, "iType");
+      _ds.Display(this.sContent, "sContent");
     }
   }
 }

@@ -59,10 +59,10 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display<UserId>(this.tId, "tId");
-      _os1.Display(this.lComId, "lComId");
-      _os1.Display(this.lMomId, "lMomId");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display<UserId>(this.tId, "tId");
+      _ds.Display(this.lComId, "lComId");
+      _ds.Display(this.lMomId, "lMomId");
     }
   }
 }

@@ -23,8 +23,8 @@ namespace ZENTERIX
 
     public override void Display(StringBuilder _os, int _level)
     {
-      JceDisplayer _os1 = new JceDisplayer(_os, _level);
-      _os1.Display<CommentInfo>(this.tComment, "tComment");
+      JceDisplayer _ds = new JceDisplayer(_os, _level);
+      _ds.Display<CommentInfo>(this.tComment, "tComment");
     }
   }
 }
