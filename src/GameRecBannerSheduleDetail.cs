@@ -378,87 +378,38 @@ namespace ZENTERIX
         }
 
         /// <summary>
-        /// Writes all 24 fields in ascending tag order, 0 through 23. Each value is copied into a
-        /// typed local first, so the Int32, Int64 or String overload of Write is chosen statically.
-        /// Changing a property's type changes its wire encoding.
+        /// Writes all 24 fields in ascending tag order, 0 through 23. Changing a property's type
+        /// changes its wire encoding.
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int32 __iPlatformType = 0;
-            __iPlatformType = iPlatformType;
-            _os.Write(__iPlatformType, 0);
-            System.Int64 __lBannerId = 0;
-            __lBannerId = lBannerId;
-            _os.Write(__lBannerId, 1);
-            System.Int32 __iWeight = 0;
-            __iWeight = iWeight;
-            _os.Write(__iWeight, 2);
-            System.Int64 __lStartDate = 0;
-            __lStartDate = lStartDate;
-            _os.Write(__lStartDate, 3);
-            System.Int64 __lEndDate = 0;
-            __lEndDate = lEndDate;
-            _os.Write(__lEndDate, 4);
-            System.String __sDailyStartTime = null;
-            __sDailyStartTime = sDailyStartTime;
+            _os.Write(iPlatformType, 0);
+            _os.Write(lBannerId, 1);
+            _os.Write(iWeight, 2);
+            _os.Write(lStartDate, 3);
+            _os.Write(lEndDate, 4);
             // The third argument to the string Write overload is false for every string in this
             // file. Keep new string fields consistent with it, since the reading side has to agree
             // on the encoding.
-            _os.Write(__sDailyStartTime, 5, false);
-            System.String __sDailyEndTime = null;
-            __sDailyEndTime = sDailyEndTime;
-            _os.Write(__sDailyEndTime, 6, false);
-            System.Int32 __iIsPublish = 0;
-            __iIsPublish = iIsPublish;
-            _os.Write(__iIsPublish, 7);
-            System.Int32 __iIsTop = 0;
-            __iIsTop = iIsTop;
-            _os.Write(__iIsTop, 8);
-            System.Int32 __iGid = 0;
-            __iGid = iGid;
-            _os.Write(__iGid, 9);
-            System.Int32 __iRecType = 0;
-            __iRecType = iRecType;
-            _os.Write(__iRecType, 10);
-            System.Int64 __lUid = 0;
-            __lUid = lUid;
-            _os.Write(__lUid, 11);
-            System.Int64 __lChannel = 0;
-            __lChannel = lChannel;
-            _os.Write(__lChannel, 12);
-            System.Int64 __lSubChannel = 0;
-            __lSubChannel = lSubChannel;
-            _os.Write(__lSubChannel, 13);
-            System.String __sTitle = null;
-            __sTitle = sTitle;
-            _os.Write(__sTitle, 14, false);
-            System.String __sPicUrl = null;
-            __sPicUrl = sPicUrl;
-            _os.Write(__sPicUrl, 15, false);
-            System.String __sWebUrl = null;
-            __sWebUrl = sWebUrl;
-            _os.Write(__sWebUrl, 16, false);
-            System.String __sAppUrl = null;
-            __sAppUrl = sAppUrl;
-            _os.Write(__sAppUrl, 17, false);
-            System.String __sAppResultUrl = null;
-            __sAppResultUrl = sAppResultUrl;
-            _os.Write(__sAppResultUrl, 18, false);
-            System.String __sWebResultUrl = null;
-            __sWebResultUrl = sWebResultUrl;
-            _os.Write(__sWebResultUrl, 19, false);
-            System.String __sGameName = null;
-            __sGameName = sGameName;
-            _os.Write(__sGameName, 20, false);
-            System.Int32 __iRand = 0;
-            __iRand = iRand;
-            _os.Write(__iRand, 21);
-            System.String __sPlatfrom = null;
-            __sPlatfrom = sPlatfrom;
-            _os.Write(__sPlatfrom, 22, false);
-            System.Int64 __lId = 0;
-            __lId = lId;
-            _os.Write(__lId, 23);
+            _os.Write(sDailyStartTime, 5, false);
+            _os.Write(sDailyEndTime, 6, false);
+            _os.Write(iIsPublish, 7);
+            _os.Write(iIsTop, 8);
+            _os.Write(iGid, 9);
+            _os.Write(iRecType, 10);
+            _os.Write(lUid, 11);
+            _os.Write(lChannel, 12);
+            _os.Write(lSubChannel, 13);
+            _os.Write(sTitle, 14, false);
+            _os.Write(sPicUrl, 15, false);
+            _os.Write(sWebUrl, 16, false);
+            _os.Write(sAppUrl, 17, false);
+            _os.Write(sAppResultUrl, 18, false);
+            _os.Write(sWebResultUrl, 19, false);
+            _os.Write(sGameName, 20, false);
+            _os.Write(iRand, 21);
+            _os.Write(sPlatfrom, 22, false);
+            _os.Write(lId, 23);
         }
 
         /// <summary>

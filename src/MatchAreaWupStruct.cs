@@ -92,23 +92,13 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int64 __lStarterUid = 0;
-            __lStarterUid = lStarterUid;
-            _os.Write(__lStarterUid, 0);
-            System.Int32 __iRechargeUser = 0;
-            __iRechargeUser = iRechargeUser;
-            _os.Write(__iRechargeUser, 1);
+            _os.Write(lStarterUid, 0);
+            _os.Write(iRechargeUser, 1);
             // The nested struct is written through its own typed Write overload at tag 2. Its
             // internal tags are scoped to that struct and do not collide with tags 0 to 4 here.
-            ZENTERIX.HistoryStartGameInfo __tGameInfo = null;
-            __tGameInfo = tGameInfo;
-            _os.Write(__tGameInfo, 2);
-            System.Int32 __iCode = 0;
-            __iCode = iCode;
-            _os.Write(__iCode, 3);
-            System.String __sNotice = null;
-            __sNotice = sNotice;
-            _os.Write(__sNotice, 4, false);
+            _os.Write(tGameInfo, 2);
+            _os.Write(iCode, 3);
+            _os.Write(sNotice, 4, false);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -241,24 +231,12 @@ namespace ZENTERIX
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int64 __lStarterUid = 0;
-            __lStarterUid = lStarterUid;
-            _os.Write(__lStarterUid, 0);
-            System.Int32 __iGameId = 0;
-            __iGameId = iGameId;
-            _os.Write(__iGameId, 1);
-            System.Int64 __lGameStopTime = 0;
-            __lGameStopTime = lGameStopTime;
-            _os.Write(__lGameStopTime, 2);
-            System.Int64 __lGameTDTime = 0;
-            __lGameTDTime = lGameTDTime;
-            _os.Write(__lGameTDTime, 3);
-            System.Int64 __lTotalTDAmount = 0;
-            __lTotalTDAmount = lTotalTDAmount;
-            _os.Write(__lTotalTDAmount, 4);
-            System.Int32 __iBeanType = 0;
-            __iBeanType = iBeanType;
-            _os.Write(__iBeanType, 5);
+            _os.Write(lStarterUid, 0);
+            _os.Write(iGameId, 1);
+            _os.Write(lGameStopTime, 2);
+            _os.Write(lGameTDTime, 3);
+            _os.Write(lTotalTDAmount, 4);
+            _os.Write(iBeanType, 5);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -432,30 +410,14 @@ namespace ZENTERIX
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Collections.Generic.List<System.String> __vGameUnitNames = null;
-            __vGameUnitNames = vGameUnitNames;
-            _os.Write((object)__vGameUnitNames, 0);
-            System.Int32 __iWinnerUnitId = 0;
-            __iWinnerUnitId = iWinnerUnitId;
-            _os.Write(__iWinnerUnitId, 1);
-            System.Int32 __iBetIncome = 0;
-            __iBetIncome = iBetIncome;
-            _os.Write(__iBetIncome, 2);
-            System.Int32 __iBuyIncome = 0;
-            __iBuyIncome = iBuyIncome;
-            _os.Write(__iBuyIncome, 3);
-            System.Int64 __lGameTime = 0;
-            __lGameTime = lGameTime;
-            _os.Write(__lGameTime, 4);
-            System.Collections.Generic.List<ZENTERIX.MyBetInfo> __vMyInfoList = null;
-            __vMyInfoList = vMyInfoList;
-            _os.Write((object)__vMyInfoList, 5);
-            System.Int32 __iGameId = 0;
-            __iGameId = iGameId;
-            _os.Write(__iGameId, 6);
-            System.Int64 __lBetIncome = 0;
-            __lBetIncome = lBetIncome;
-            _os.Write(__lBetIncome, 7);
+            _os.Write((object)vGameUnitNames, 0);
+            _os.Write(iWinnerUnitId, 1);
+            _os.Write(iBetIncome, 2);
+            _os.Write(iBuyIncome, 3);
+            _os.Write(lGameTime, 4);
+            _os.Write((object)vMyInfoList, 5);
+            _os.Write(iGameId, 6);
+            _os.Write(lBetIncome, 7);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -568,18 +530,10 @@ namespace ZENTERIX
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Collections.Generic.List<System.String> __vGameUnitList = null;
-            __vGameUnitList = vGameUnitList;
-            _os.Write((object)__vGameUnitList, 0);
-            System.Int32 __iBetType = 0;
-            __iBetType = iBetType;
-            _os.Write(__iBetType, 1);
-            System.Int32 __iCid = 0;
-            __iCid = iCid;
-            _os.Write(__iCid, 2);
-            System.String __sGameName = null;
-            __sGameName = sGameName;
-            _os.Write(__sGameName, 3, false);
+            _os.Write((object)vGameUnitList, 0);
+            _os.Write(iBetType, 1);
+            _os.Write(iCid, 2);
+            _os.Write(sGameName, 3, false);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -630,9 +584,7 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Collections.Generic.List<ZENTERIX.GameStartInfo> __vGameStartInfo = null;
-            __vGameStartInfo = vGameStartInfo;
-            _os.Write((object)__vGameStartInfo, 0);
+            _os.Write((object)vGameStartInfo, 0);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -729,18 +681,10 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int64 __lTotJackpot = 0;
-            __lTotJackpot = lTotJackpot;
-            _os.Write(__lTotJackpot, 0);
-            System.Int32 __iCountDown = 0;
-            __iCountDown = iCountDown;
-            _os.Write(__iCountDown, 1);
-            System.Int32 __iBeanType = 0;
-            __iBeanType = iBeanType;
-            _os.Write(__iBeanType, 2);
-            System.Int32 __iGameID = 0;
-            __iGameID = iGameID;
-            _os.Write(__iGameID, 3);
+            _os.Write(lTotJackpot, 0);
+            _os.Write(iCountDown, 1);
+            _os.Write(iBeanType, 2);
+            _os.Write(iGameID, 3);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -855,21 +799,11 @@ namespace ZENTERIX
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int32 __iGameUnitId = 0;
-            __iGameUnitId = iGameUnitId;
-            _os.Write(__iGameUnitId, 0);
-            System.String __sGameUnitName = null;
-            __sGameUnitName = sGameUnitName;
-            _os.Write(__sGameUnitName, 1, false);
-            System.Int32 __iBetOdds = 0;
-            __iBetOdds = iBetOdds;
-            _os.Write(__iBetOdds, 2);
-            System.Int32 __iBetExchangeAmount = 0;
-            __iBetExchangeAmount = iBetExchangeAmount;
-            _os.Write(__iBetExchangeAmount, 3);
-            System.Int64 __lBetExchangeAmount = 0;
-            __lBetExchangeAmount = lBetExchangeAmount;
-            _os.Write(__lBetExchangeAmount, 4);
+            _os.Write(iGameUnitId, 0);
+            _os.Write(sGameUnitName, 1, false);
+            _os.Write(iBetOdds, 2);
+            _os.Write(iBetExchangeAmount, 3);
+            _os.Write(lBetExchangeAmount, 4);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -963,18 +897,10 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.String __sUserName = null;
-            __sUserName = sUserName;
-            _os.Write(__sUserName, 0, false);
-            System.Int64 __lUid = 0;
-            __lUid = lUid;
-            _os.Write(__lUid, 1);
-            System.Int64 __lYYId = 0;
-            __lYYId = lYYId;
-            _os.Write(__lYYId, 2);
-            System.Collections.Generic.List<ZENTERIX.TaskPrizeInfo> __tPrizeInfo = null;
-            __tPrizeInfo = tPrizeInfo;
-            _os.Write((object)__tPrizeInfo, 3);
+            _os.Write(sUserName, 0, false);
+            _os.Write(lUid, 1);
+            _os.Write(lYYId, 2);
+            _os.Write((object)tPrizeInfo, 3);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -1118,27 +1044,13 @@ namespace ZENTERIX
         /// </summary>
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int32 __iLineIndex = 0;
-            __iLineIndex = iLineIndex;
-            _os.Write(__iLineIndex, 0);
-            System.String __sFlvUrl = null;
-            __sFlvUrl = sFlvUrl;
-            _os.Write(__sFlvUrl, 1, false);
-            System.String __sHlsUrl = null;
-            __sHlsUrl = sHlsUrl;
-            _os.Write(__sHlsUrl, 2, false);
-            System.String __sHlsUrl500 = null;
-            __sHlsUrl500 = sHlsUrl500;
-            _os.Write(__sHlsUrl500, 3, false);
-            System.String __sHlsUrl1200 = null;
-            __sHlsUrl1200 = sHlsUrl1200;
-            _os.Write(__sHlsUrl1200, 4, false);
-            System.String __sHlsUrl2000 = null;
-            __sHlsUrl2000 = sHlsUrl2000;
-            _os.Write(__sHlsUrl2000, 5, false);
-            System.String __sCdnName = null;
-            __sCdnName = sCdnName;
-            _os.Write(__sCdnName, 6, false);
+            _os.Write(iLineIndex, 0);
+            _os.Write(sFlvUrl, 1, false);
+            _os.Write(sHlsUrl, 2, false);
+            _os.Write(sHlsUrl500, 3, false);
+            _os.Write(sHlsUrl1200, 4, false);
+            _os.Write(sHlsUrl2000, 5, false);
+            _os.Write(sCdnName, 6, false);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -1265,26 +1177,13 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.String __sIp = null;
-            __sIp = sIp;
-            _os.Write(__sIp, 0, false);
-            System.String __sVideoId = null;
-            __sVideoId = sVideoId;
-            _os.Write(__sVideoId, 1, false);
-            System.Int32 __iType = 0;
-            __iType = iType;
-            _os.Write(__iType, 2);
-            System.String __sReqUrl = null;
-            __sReqUrl = sReqUrl;
-            _os.Write(__sReqUrl, 3, false);
-            // The local starts at 0 but is overwritten on the next line, so the 1000 default, or
-            // any set value, is what gets written at tag 4.
-            System.Int32 __iInterval = 0;
-            __iInterval = iInterval;
-            _os.Write(__iInterval, 4);
-            System.String __strNotifyUrl = null;
-            __strNotifyUrl = strNotifyUrl;
-            _os.Write(__strNotifyUrl, 5, false);
+            _os.Write(sIp, 0, false);
+            _os.Write(sVideoId, 1, false);
+            _os.Write(iType, 2);
+            _os.Write(sReqUrl, 3, false);
+            // The 1000 default, or any set value, is what gets written at tag 4.
+            _os.Write(iInterval, 4);
+            _os.Write(strNotifyUrl, 5, false);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -1338,9 +1237,7 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            System.Int32 __iRet = 0;
-            __iRet = iRet;
-            _os.Write(__iRet, 0);
+            _os.Write(iRet, 0);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -1398,12 +1295,8 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            ZENTERIX.UserRecListReq __tListReq = null;
-            __tListReq = tListReq;
-            _os.Write(__tListReq, 0);
-            System.Int64 __lSignChannel = 0;
-            __lSignChannel = lSignChannel;
-            _os.Write(__lSignChannel, 1);
+            _os.Write(tListReq, 0);
+            _os.Write(lSignChannel, 1);
         }
 
         public override void ReadFrom(JceInputStream _is)
@@ -1463,14 +1356,9 @@ namespace ZENTERIX
 
         public override void WriteTo(JceOutputStream _os)
         {
-            ZENTERIX.UserId __tUserId = null;
-            __tUserId = tUserId;
-            _os.Write(__tUserId, 0);
-            // The zero initializer is immediately replaced by iAct, so the default of 1 is what
-            // reaches the wire.
-            System.Int32 __iAct = 0;
-            __iAct = iAct;
-            _os.Write(__iAct, 1);
+            _os.Write(tUserId, 0);
+            // The default of 1, or any set value, is what reaches the wire.
+            _os.Write(iAct, 1);
         }
 
         public override void ReadFrom(JceInputStream _is)
