@@ -166,14 +166,14 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.lUid, "lUid");
-            _ds__os.Display(this.iItemType, "iItemType");
-            _ds__os.Display(this.sCardName, "sCardName");
-            _ds__os.Display(this.iCardType, "iCardType");
-            _ds__os.Display(this.lExpireTime, "lExpireTime");
-            _ds__os.Display(this.iIsPay, "iIsPay");
-            _ds__os.Display(this.lItemCount, "lItemCount");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.lUid, "lUid");
+            _ds.Display(this.iItemType, "iItemType");
+            _ds.Display(this.sCardName, "sCardName");
+            _ds.Display(this.iCardType, "iCardType");
+            _ds.Display(this.lExpireTime, "lExpireTime");
+            _ds.Display(this.iIsPay, "iIsPay");
+            _ds.Display(this.lItemCount, "lItemCount");
 
         }//end of Display
     }//end of struct UserPackageItemInfo

@@ -152,13 +152,13 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.iPrizeId, "iPrizeId");
-            _ds__os.Display(this.sPrizeName, "sPrizeName");
-            _ds__os.Display(this.iPrizeNum, "iPrizeNum");
-            _ds__os.Display(this.iMatchId, "iMatchId");
-            _ds__os.Display(this.iPrizeType, "iPrizeType");
-            _ds__os.Display(this.lWinTime, "lWinTime");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.iPrizeId, "iPrizeId");
+            _ds.Display(this.sPrizeName, "sPrizeName");
+            _ds.Display(this.iPrizeNum, "iPrizeNum");
+            _ds.Display(this.iMatchId, "iMatchId");
+            _ds.Display(this.iPrizeType, "iPrizeType");
+            _ds.Display(this.lWinTime, "lWinTime");
 
         }//end of Display
     }//end of struct UserPrizeInfo

@@ -83,10 +83,10 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.tUserId, "tUserId");
-            _ds__os.Display(this.lUid, "lUid");
-            _ds__os.Display(this.iMatchId, "iMatchId");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.tUserId, "tUserId");
+            _ds.Display(this.lUid, "lUid");
+            _ds.Display(this.iMatchId, "iMatchId");
 
         }//end of Display
     }//end of struct UserPrizeQueryReq

@@ -64,9 +64,9 @@ namespace ZENTERIX
 
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.lUid, "lUid");
-            _ds__os.Display(this.vPrizes, "vPrizes");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.lUid, "lUid");
+            _ds.Display(this.vPrizes, "vPrizes");
 
         }//end of Display
     }//end of struct UserPrizeQueryRsp

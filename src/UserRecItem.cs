@@ -499,35 +499,35 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.iContentType, "iContentType");
-            _ds__os.Display(this.sAction, "sAction");
-            _ds__os.Display(this.sCoverUrl, "sCoverUrl");
-            _ds__os.Display(this.sTitle, "sTitle");
-            _ds__os.Display(this.sSubTitle, "sSubTitle");
-            _ds__os.Display(this.vCornerMarks, "vCornerMarks");
-            _ds__os.Display(this.iViewType, "iViewType");
-            _ds__os.Display(this.sAvatar, "sAvatar");
-            _ds__os.Display(this.sPreviewUrl, "sPreviewUrl");
-            _ds__os.Display(this.sTraceId, "sTraceId");
-            _ds__os.Display(this.vTags, "vTags");
-            _ds__os.Display(this.sId, "sId");
-            _ds__os.Display(this.vInterestTags, "vInterestTags");
-            _ds__os.Display(this.sNickName, "sNickName");
-            _ds__os.Display(this.vStreamInfo, "vStreamInfo");
-            _ds__os.Display(this.lUid, "lUid");
-            _ds__os.Display(this.iRoomId, "iRoomId");
-            _ds__os.Display(this.sPassWord, "sPassWord");
-            _ds__os.Display(this.iAttendNumber, "iAttendNumber");
-            _ds__os.Display(this.iPreviewWeight, "iPreviewWeight");
-            _ds__os.Display(this.sAdSlotCode, "sAdSlotCode");
-            _ds__os.Display(this.vClickUrl, "vClickUrl");
-            _ds__os.Display(this.vExposureUrl, "vExposureUrl");
-            _ds__os.Display(this.iFlag, "iFlag");
-            _ds__os.Display(this.iGameId, "iGameId");
-            _ds__os.Display(this.sGameName, "sGameName");
-            _ds__os.Display(this.tMCard, "tMCard");
-            _ds__os.Display(this.iGameType, "iGameType");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.iContentType, "iContentType");
+            _ds.Display(this.sAction, "sAction");
+            _ds.Display(this.sCoverUrl, "sCoverUrl");
+            _ds.Display(this.sTitle, "sTitle");
+            _ds.Display(this.sSubTitle, "sSubTitle");
+            _ds.Display(this.vCornerMarks, "vCornerMarks");
+            _ds.Display(this.iViewType, "iViewType");
+            _ds.Display(this.sAvatar, "sAvatar");
+            _ds.Display(this.sPreviewUrl, "sPreviewUrl");
+            _ds.Display(this.sTraceId, "sTraceId");
+            _ds.Display(this.vTags, "vTags");
+            _ds.Display(this.sId, "sId");
+            _ds.Display(this.vInterestTags, "vInterestTags");
+            _ds.Display(this.sNickName, "sNickName");
+            _ds.Display(this.vStreamInfo, "vStreamInfo");
+            _ds.Display(this.lUid, "lUid");
+            _ds.Display(this.iRoomId, "iRoomId");
+            _ds.Display(this.sPassWord, "sPassWord");
+            _ds.Display(this.iAttendNumber, "iAttendNumber");
+            _ds.Display(this.iPreviewWeight, "iPreviewWeight");
+            _ds.Display(this.sAdSlotCode, "sAdSlotCode");
+            _ds.Display(this.vClickUrl, "vClickUrl");
+            _ds.Display(this.vExposureUrl, "vExposureUrl");
+            _ds.Display(this.iFlag, "iFlag");
+            _ds.Display(this.iGameId, "iGameId");
+            _ds.Display(this.sGameName, "sGameName");
+            _ds.Display(this.tMCard, "tMCard");
+            _ds.Display(this.iGameType, "iGameType");
 
         }//end of Display
     }//end of struct UserRecItem

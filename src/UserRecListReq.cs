@@ -284,21 +284,21 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.tId, "tId");
-            _ds__os.Display(this.vContext, "vContext");
-            _ds__os.Display(this.iContentType, "iContentType");
-            _ds__os.Display(this.iGameId, "iGameId");
-            _ds__os.Display(this.tLocation, "tLocation");
-            _ds__os.Display(this.sFilterTagId, "sFilterTagId");
-            _ds__os.Display(this.sSource, "sSource");
-            _ds__os.Display(this.iFreeFlowFlag, "iFreeFlowFlag");
-            _ds__os.Display(this.vBannerContext, "vBannerContext");
-            _ds__os.Display(this.vAdContext, "vAdContext");
-            _ds__os.Display(this.tDeviceInfo, "tDeviceInfo");
-            _ds__os.Display(this.vGameCenterContext, "vGameCenterContext");
-            _ds__os.Display(this.vVideoTopicNum, "vVideoTopicNum");
-            _ds__os.Display(this.iPolicy, "iPolicy");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.tId, "tId");
+            _ds.Display(this.vContext, "vContext");
+            _ds.Display(this.iContentType, "iContentType");
+            _ds.Display(this.iGameId, "iGameId");
+            _ds.Display(this.tLocation, "tLocation");
+            _ds.Display(this.sFilterTagId, "sFilterTagId");
+            _ds.Display(this.sSource, "sSource");
+            _ds.Display(this.iFreeFlowFlag, "iFreeFlowFlag");
+            _ds.Display(this.vBannerContext, "vBannerContext");
+            _ds.Display(this.vAdContext, "vAdContext");
+            _ds.Display(this.tDeviceInfo, "tDeviceInfo");
+            _ds.Display(this.vGameCenterContext, "vGameCenterContext");
+            _ds.Display(this.vVideoTopicNum, "vVideoTopicNum");
+            _ds.Display(this.iPolicy, "iPolicy");
 
         }//end of Display
     }//end of struct UserRecListReq

@@ -420,30 +420,30 @@ namespace ZENTERIX
         /// </summary>
         public override void Display(StringBuilder _os, int _level) 
         {
-            JceDisplayer _ds__os = new JceDisplayer(_os, _level);
-            _ds__os.Display(this.vContext, "vContext");
-            _ds__os.Display(this.vItems, "vItems");
-            _ds__os.Display(this.iReset, "iReset");
-            _ds__os.Display(this.vChildFilterTags, "vChildFilterTags");
-            _ds__os.Display(this.vBanners, "vBanners");
-            _ds__os.Display(this.iViewType, "iViewType");
-            _ds__os.Display(this.vActiveEventInfo, "vActiveEventInfo");
-            _ds__os.Display(this.vRecGame, "vRecGame");
-            _ds__os.Display(this.vAnnouncements, "vAnnouncements");
-            _ds__os.Display(this.iHasMore, "iHasMore");
-            _ds__os.Display(this.iHasVideo, "iHasVideo");
-            _ds__os.Display(this.sDefaultTagId, "sDefaultTagId");
-            _ds__os.Display(this.iActiveEventPos, "iActiveEventPos");
-            _ds__os.Display(this.mpVideoTopics, "mpVideoTopics");
-            _ds__os.Display(this.vBannerContext, "vBannerContext");
-            _ds__os.Display(this.vAdContext, "vAdContext");
-            _ds__os.Display(this.vGameCardData, "vGameCardData");
-            _ds__os.Display(this.vGameCenterContext, "vGameCenterContext");
-            _ds__os.Display(this.vOfflineVideoTopics, "vOfflineVideoTopics");
-            _ds__os.Display(this.tVideoZoneEntrance, "tVideoZoneEntrance");
-            _ds__os.Display(this.iMaxPage, "iMaxPage");
-            _ds__os.Display(this.vDrawDownResource, "vDrawDownResource");
-            _ds__os.Display(this.tVideoZoneRollEntrance, "tVideoZoneRollEntrance");
+            JceDisplayer _ds = new JceDisplayer(_os, _level);
+            _ds.Display(this.vContext, "vContext");
+            _ds.Display(this.vItems, "vItems");
+            _ds.Display(this.iReset, "iReset");
+            _ds.Display(this.vChildFilterTags, "vChildFilterTags");
+            _ds.Display(this.vBanners, "vBanners");
+            _ds.Display(this.iViewType, "iViewType");
+            _ds.Display(this.vActiveEventInfo, "vActiveEventInfo");
+            _ds.Display(this.vRecGame, "vRecGame");
+            _ds.Display(this.vAnnouncements, "vAnnouncements");
+            _ds.Display(this.iHasMore, "iHasMore");
+            _ds.Display(this.iHasVideo, "iHasVideo");
+            _ds.Display(this.sDefaultTagId, "sDefaultTagId");
+            _ds.Display(this.iActiveEventPos, "iActiveEventPos");
+            _ds.Display(this.mpVideoTopics, "mpVideoTopics");
+            _ds.Display(this.vBannerContext, "vBannerContext");
+            _ds.Display(this.vAdContext, "vAdContext");
+            _ds.Display(this.vGameCardData, "vGameCardData");
+            _ds.Display(this.vGameCenterContext, "vGameCenterContext");
+            _ds.Display(this.vOfflineVideoTopics, "vOfflineVideoTopics");
+            _ds.Display(this.tVideoZoneEntrance, "tVideoZoneEntrance");
+            _ds.Display(this.iMaxPage, "iMaxPage");
+            _ds.Display(this.vDrawDownResource, "vDrawDownResource");
+            _ds.Display(this.tVideoZoneRollEntrance, "tVideoZoneRollEntrance");
 
         }//end of Display
     }//end of struct UserRecListRsp
