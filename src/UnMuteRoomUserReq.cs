@@ -43,7 +43,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lUid = (Int64)value;
+                _lUid = value;
             }
         }
 
@@ -61,7 +61,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lPresenterUid = (Int64)value;
+                _lPresenterUid = value;
             }
         }
 
@@ -79,7 +79,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lSubcid = (Int64)value;
+                _lSubcid = value;
             }
         }
 
@@ -97,7 +97,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iUnMuteAction = (Int32)value;
+                _iUnMuteAction = value;
             }
         }
 
@@ -119,7 +119,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sIP = (String)value;
+                _sIP = value;
             }
         }
 
@@ -141,7 +141,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lTid = (Int64)value;
+                _lTid = value;
             }
         }
 
@@ -159,7 +159,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iRole = (Int32)value;
+                _iRole = value;
             }
         }
 

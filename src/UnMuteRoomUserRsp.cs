@@ -45,7 +45,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iRetCode = (Int32)value;
+                _iRetCode = value;
             }
         }
 
@@ -63,7 +63,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sMsg = (String)value;
+                _sMsg = value;
             }
         }
 

@@ -42,7 +42,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iFreeFlag = (Int32)value;
+                _iFreeFlag = value;
             }
         }
 

@@ -40,7 +40,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iSId = (Int32)value;
+                _iSId = value;
             }
         }
 
@@ -58,7 +58,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iTId = (Int32)value;
+                _iTId = value;
             }
         }
 
@@ -76,7 +76,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iTYpe = (Int32)value;
+                _iTYpe = value;
             }
         }
 
@@ -94,7 +94,7 @@ namespace ZENTERIX
             }
             set
             {
-                _istate = (Int32)value;
+                _istate = value;
             }
         }
 
@@ -112,7 +112,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iWinRate = (Int32)value;
+                _iWinRate = value;
             }
         }
 
@@ -130,7 +130,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iOddsFactor = (Int32)value;
+                _iOddsFactor = value;
             }
         }
 
@@ -148,7 +148,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iOdds = (Int32)value;
+                _iOdds = value;
             }
         }
 
@@ -166,7 +166,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iWinFlag = (Int32)value;
+                _iWinFlag = value;
             }
         }
 
@@ -184,7 +184,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iBeanType = (Int32)value;
+                _iBeanType = value;
             }
         }
 
@@ -206,7 +206,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lBeanNum = (Int64)value;
+                _lBeanNum = value;
             }
         }
 

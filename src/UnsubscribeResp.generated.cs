@@ -43,7 +43,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iFlag = (Int32)value;
+                _iFlag = value;
             }
         }
 

@@ -45,7 +45,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sTargetRoomId = (String)value;
+                _sTargetRoomId = value;
             }
         }
 
@@ -63,7 +63,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sAnchorRoomId = (String)value;
+                _sAnchorRoomId = value;
             }
         }
 

@@ -39,7 +39,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iResCode = (Int32)value;
+                _iResCode = value;
             }
         }
 
@@ -61,7 +61,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iStreamType = (Int32)value;
+                _iStreamType = value;
             }
         }
 

@@ -42,7 +42,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iEventID = (Int32)value;
+                _iEventID = value;
             }
         }
 
@@ -64,7 +64,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iSubCnt = (Int64)value;
+                _iSubCnt = value;
             }
         }
 
@@ -82,7 +82,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sTitle = (String)value;
+                _sTitle = value;
             }
         }
 
@@ -100,7 +100,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sDigest = (String)value;
+                _sDigest = value;
             }
         }
 
@@ -122,7 +122,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sPicUrl = (String)value;
+                _sPicUrl = value;
             }
         }
 
@@ -144,7 +144,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sClickUrl = (String)value;
+                _sClickUrl = value;
             }
         }
 
@@ -166,7 +166,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iLiveState = (Int32)value;
+                _iLiveState = value;
             }
         }
 
@@ -188,7 +188,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lTid = (Int64)value;
+                _lTid = value;
             }
         }
 
@@ -206,7 +206,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lSubid = (Int64)value;
+                _lSubid = value;
             }
         }
 
@@ -228,7 +228,7 @@ namespace ZENTERIX
             }
             set
             {
-                _bSubscribe = (Boolean)value;
+                _bSubscribe = value;
             }
         }
 
@@ -249,7 +249,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iUpTime = (Int32)value;
+                _iUpTime = value;
             }
         }
 
@@ -271,7 +271,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iDownTime = (Int32)value;
+                _iDownTime = value;
             }
         }
 
@@ -289,7 +289,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lPUid = (Int64)value;
+                _lPUid = value;
             }
         }
 
@@ -311,7 +311,7 @@ namespace ZENTERIX
             }
             set
             {
-                _lPYYID = (Int64)value;
+                _lPYYID = value;
             }
         }
 
@@ -329,7 +329,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sNickName = (String)value;
+                _sNickName = value;
             }
         }
 
@@ -347,7 +347,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sAvatarUrl = (String)value;
+                _sAvatarUrl = value;
             }
         }
 
@@ -368,7 +368,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iGameId = (Int32)value;
+                _iGameId = value;
             }
         }
 
@@ -386,7 +386,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sGameName = (String)value;
+                _sGameName = value;
             }
         }
 
@@ -408,7 +408,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sVideoUrl = (String)value;
+                _sVideoUrl = value;
             }
         }
 
@@ -429,7 +429,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sCoverUrl = (String)value;
+                _sCoverUrl = value;
             }
         }
 
@@ -447,7 +447,7 @@ namespace ZENTERIX
             }
             set
             {
-                _sAppIcon = (String)value;
+                _sAppIcon = value;
             }
         }
 
@@ -469,7 +469,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iRecruitType = (Int32)value;
+                _iRecruitType = value;
             }
         }
 

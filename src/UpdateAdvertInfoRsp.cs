@@ -37,7 +37,7 @@ namespace ZENTERIX
             }
             set
             {
-                _iRetCode = (Int32)value;
+                _iRetCode = value;
             }
         }
 

@@ -131,9 +131,8 @@ namespace ZENTERIX
         public override void Display (StringBuilder _os, int _level)
         {
             JceDisplayer _ds = new JceDisplayer(_os, _level);
-            // The cast matches the list to the generic Display overload, so the entries are
-            // printed as UserTeaseRecord items ahead of the counters.
-            _ds.Display<UserTeaseRecord>((System.Collections.Generic.List<UserTeaseRecord>) this.vTeaseRecords, "vTeaseRecords");
+            // The entries are printed as UserTeaseRecord items ahead of the counters.
+            _ds.Display<UserTeaseRecord>(this.vTeaseRecords, "vTeaseRecords");
             _ds.Display(this.lLeftJackpot, "lLeftJackpot");
             _ds.Display(this.lTotJackpot, "lTotJackpot");
             _ds.Display(this.iCountDown, "iCountDown");

@@ -67,7 +67,7 @@ namespace ZENTERIX
         public override void Display (StringBuilder _os, int _level)
         {
             JceDisplayer _ds = new JceDisplayer(_os, _level);
-            _ds.Display<VideoDetail>((System.Collections.Generic.List<VideoDetail>) this.vVideos, "vVideos");
+            _ds.Display<VideoDetail>(this.vVideos, "vVideos");
             _ds.Display(this.iHasMore, "iHasMore");
             _ds.Display(this.iTotalCount, "iTotalCount");
         }

@@ -50,7 +50,7 @@ namespace ZENTERIX
         {
             JceDisplayer _ds = new JceDisplayer(_os, _level);
             _ds.Display(this.lUid, "lUid");
-            _ds.Display<UserWeekRankItem>((System.Collections.Generic.List<UserWeekRankItem>) this.vItem, "vItem");
+            _ds.Display<UserWeekRankItem>(this.vItem, "vItem");
         }
     }
 }

@@ -122,7 +122,7 @@ public sealed class WJGetSubscribeListRsp : Wup.Jce.JceStruct
         // The current list is passed in as the default. The result is cast back to the concrete
         // element type so that nested WJPresenterInfo entries deserialize through their own
         // ReadFrom.
-        vPresenters = (System.Collections.Generic.List<ZENTERIX.WJPresenterInfo>)_is.Read((System.Collections.Generic.List<ZENTERIX.WJPresenterInfo>)vPresenters, 1, false);
+        vPresenters = (System.Collections.Generic.List<ZENTERIX.WJPresenterInfo>)_is.Read(vPresenters, 1, false);
         // Kept as an int rather than a bool so that it matches the wire type of tag 2. Both sides
         // must agree on that type.
         iHasMore = (int)_is.Read(iHasMore, 2, false);
@@ -570,7 +570,7 @@ public sealed class WSEnterP2P : Wup.Jce.JceStruct
     {
         // The current list is passed as the default value. If tag 0 is absent, vGroupId keeps
         // whatever it held before, possibly null.
-        vGroupId = (System.Collections.Generic.List<string>)_is.Read((System.Collections.Generic.List<string>)vGroupId, 0, false);
+        vGroupId = (System.Collections.Generic.List<string>)_is.Read(vGroupId, 0, false);
     }
 
 
@@ -603,7 +603,7 @@ public sealed class WSEnterP2PAck : Wup.Jce.JceStruct
 
     public override void ReadFrom(Wup.Jce.JceInputStream _is)
     {
-        vGroupId = (System.Collections.Generic.List<string>)_is.Read((System.Collections.Generic.List<string>)vGroupId, 0, false);
+        vGroupId = (System.Collections.Generic.List<string>)_is.Read(vGroupId, 0, false);
     }
 
 
@@ -636,7 +636,7 @@ public sealed class WSExitP2P : Wup.Jce.JceStruct
 
     public override void ReadFrom(Wup.Jce.JceInputStream _is)
     {
-        vGroupId = (System.Collections.Generic.List<string>)_is.Read((System.Collections.Generic.List<string>)vGroupId, 0, false);
+        vGroupId = (System.Collections.Generic.List<string>)_is.Read(vGroupId, 0, false);
     }
 
 
@@ -669,7 +669,7 @@ public sealed class WSExitP2PAck : Wup.Jce.JceStruct
 
     public override void ReadFrom(Wup.Jce.JceInputStream _is)
     {
-        vGroupId = (System.Collections.Generic.List<string>)_is.Read((System.Collections.Generic.List<string>)vGroupId, 0, false);
+        vGroupId = (System.Collections.Generic.List<string>)_is.Read(vGroupId, 0, false);
     }
 
 
@@ -732,7 +732,7 @@ public sealed class WSHistoryMsgReq : Wup.Jce.JceStruct
     public override void ReadFrom(Wup.Jce.JceInputStream _is)
     {
         lUid = (long)_is.Read(lUid, 0, false);
-        vGroupId = (System.Collections.Generic.List<string>)_is.Read((System.Collections.Generic.List<string>)vGroupId, 1, false);
+        vGroupId = (System.Collections.Generic.List<string>)_is.Read(vGroupId, 1, false);
         lLastMsgId = (long)_is.Read(lLastMsgId, 2, false);
     }
 
@@ -783,7 +783,7 @@ public sealed class WSHistoryMsgRsp : Wup.Jce.JceStruct
     /// </summary>
     public override void ReadFrom(Wup.Jce.JceInputStream _is)
     {
-        vMsg = (System.Collections.Generic.List<ZENTERIX.WSPushMessage>)_is.Read((System.Collections.Generic.List<ZENTERIX.WSPushMessage>)vMsg, 0, false);
+        vMsg = (System.Collections.Generic.List<ZENTERIX.WSPushMessage>)_is.Read(vMsg, 0, false);
         lLastMsgId = (long)_is.Read(lLastMsgId, 1, false);
     }
 
