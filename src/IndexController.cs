@@ -78,12 +78,12 @@ public class IndexController : UnityEngine.MonoBehaviour
 
         // 助手的游戏ID为每个平台独有的
         // 保存一下当前游戏，以免从我的历史跳过来的时候，没有办法得到游戏ID
-        var entry2 = new VRGameList();
-        entry2.iId = entry.iGameId;
+        var game = new VRGameList();
+        game.iId = entry.iGameId;
         // sShortName and sFullName both get the room's game name, since no other name is
         // available.
-        entry2.sShortName = entry2.sFullName = entry.sGameName;
-        GlobalData.Instance().currentGame = entry2;
+        game.sShortName = game.sFullName = entry.sGameName;
+        GlobalData.Instance().currentGame = game;
 
         SceneStack.Instance().Push(SceneStack.SCENE_LIVE_ROOM);
     }

@@ -49,13 +49,13 @@
         {
             AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
-            bool isTV = false;
+            bool isTestEnv = false;
             string testEnvFlag = Application.persistentDataPath + "/huyalivetestenv.txt";
             if (File.Exists(testEnvFlag))
             {
-                isTV = true;
+                isTestEnv = true;
             }
-            javaObject = new AndroidJavaObject("com.zenterix.huyavrmodel.NSSession", activity, "adr_zs&3.13.0&official", false, isTV, false);
+            javaObject = new AndroidJavaObject("com.zenterix.huyavrmodel.NSSession", activity, "adr_zs&3.13.0&official", false, isTestEnv, false);
             return javaObject != null;
         }
 
