@@ -113,9 +113,7 @@ public class LiveRoomController : MonoBehaviour
 
 		// InitCurrent registers the room and picks a stream, so it has to run before anything
 		// reads currentStream.
-		UserRecItem getData = GlobalData.Instance().currentLiveRoom;
-
-		InitCurrent(getData);
+		InitCurrent(GlobalData.Instance().currentLiveRoom);
 
 		this.recommendPanel.onItemClick.AddListener(OnRecommendClick);
 		StartCoroutine(this.recommendPanel.UpdateData(GlobalData.Instance().currentGame.iId));
@@ -184,11 +182,11 @@ public class LiveRoomController : MonoBehaviour
 
 	private void OnSliderClicked()
 	{
-		Debug.Log("clicked " + i++);
+		Debug.Log("clicked " + sliderClickCount++);
 		this.clicking = true;
 	}
 
-	private int i = 0;
+	private int sliderClickCount = 0;
 
 	void ShowLoading()
 	{
