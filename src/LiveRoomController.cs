@@ -368,9 +368,9 @@ public class LiveRoomController : MonoBehaviour
 		// -1.
 		for (int i = 0; i < this.streams[this.currentLine].Count; i++)
 		{
-			// Defaults to index 0. A resolution chosen on another line is kept as is, so it must
-			// still be in range for the new list.
-			if (this.currentResolution == -1)
+			// Defaults to index 0. A resolution chosen on another line is kept while the new list
+			// has it; otherwise it falls back to index 0.
+			if (this.currentResolution == -1 || this.currentResolution >= this.streams[this.currentLine].Count)
 			{
 				this.currentResolution = i;
 			}

@@ -180,6 +180,11 @@ namespace Tests
             App.Click(ToolBar + "lineBar/resolutionPanel/ResolutionButton(Clone)[1]");
             Assert.Equal(Stream("streams", "sbs_4000.m3u8"), room.halfSpherePlayer.HostUrl);
             Assert.Equal("HD", room.textMode.text);
+
+            // Line 4 has only the first resolution, which it falls back to.
+            App.Click(ToolBar + "lineBar/linePanel/LineButton(Clone)[1]");
+            Assert.Equal(Stream("streams", "sbs.m3u8"), room.halfSpherePlayer.HostUrl);
+            Assert.Equal("Original", room.textMode.text);
         }
 
         [Fact]
